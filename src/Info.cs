@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Info : MonoBehaviour
+{
+	public void newsd()
+	{
+		GetComponent<AudioSource>().Play();
+	}
+}
