@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Info : MonoBehaviour
 {
-	public void newsd()
+	public void PlaySound()
 	{
 		GetComponent<AudioSource>().Play();
 	}

@@ -40,6 +40,6 @@ public	MM_Setting	musicplay;
 
 	void leveloneinfo()
 	{
-		Level_One_info.GetComponent<Info>().newsd ();
+		Level_One_info.GetComponent<Info>().PlaySound ();
 	}
 }
